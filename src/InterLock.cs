@@ -69,7 +69,7 @@ namespace InterLock_WF
                         string[] values = reader.ReadLine().Split(';');
                         if (values.Length != 13)
                         {
-                            throw new FormatException("A door needs 13 values: " + string.Join(";", values));
+                            throw new FormatException();
                         }
                         for (int j = 0; j < 13; j++)
                         {
