@@ -95,11 +95,11 @@ namespace InterLock_WF
         {
             string[,] Temp_Display = interlock.Display_door_info;
             door_Num = (byte)(interlock.Lives_scan_device_number *2+2);
-            for (int i = 0; i < door_Num; i++)
+            for (int i = 0; i < dataGridView1.Rows.Count; i++)
             {
                 for (int j = 0; j < 13; j++)
                 {
-                    dataGridView1.Rows[i].Cells[j].Value = Temp_Display[i,j];
+                    dataGridView1.Rows[i].Cells[j].Value = i < door_Num ? Temp_Display[i,j] : null;
                 }
             }
            

@@ -78,6 +78,7 @@ namespace InterLock_WF.Tests
 
                 File.WriteAllText(doors_file, Door(0) + "\n" + Door(1) + "\n");
                 Assert.True(Wait_for(() => interlock.Lives_scan_device_number == 0));
+                Assert.True(Wait_for(() => grid.Rows[2].Cells[0].Value == null));
             }
         }
 
