@@ -16,20 +16,26 @@ namespace InterLockController
             listener.Start();
             while (true)
             {
-                using (TcpClient client = listener.AcceptTcpClient())
+                try
                 {
-                    StreamReader reader = new StreamReader(client.GetStream());
-                    StreamWriter writer = new StreamWriter(client.GetStream());
-                    while (reader.ReadLine() == "SCAN")
+                    using (TcpClient client = listener.AcceptTcpClient())
                     {
-                        string[] doors = File.ReadAllLines(args[1]);
-                        writer.Write((doors.Length - 2) / 2 + "\n");
-                        foreach (string door in doors)
+                        StreamReader reader = new StreamReader(client.GetStream());
+                        StreamWriter writer = new StreamWriter(client.GetStream());
+                        while (reader.ReadLine() == "SCAN")
                         {
-                            writer.Write(door + "\n");
+                            string[] doors = File.ReadAllLines(args[1]);
+                            writer.Write((doors.Length - 2) / 2 + "\n");
+                            foreach (string door in doors)
+                            {
+                                writer.Write(door + "\n");
+                            }
+                            writer.Flush();
                         }
-                        writer.Flush();
                     }
+                }
+                catch (IOException)
+                {
                 }
             }
         }
